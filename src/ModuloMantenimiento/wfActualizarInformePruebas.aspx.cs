@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Drarevio.BE;
-using Drarevio.BC;
 using System.Collections.Generic;
 namespace WebDrarevio.ModuloMantenimiento
 {

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Collections.Generic;
 using Drarevio.BE;
-using Drarevio.BC;
 using System.Web.UI.WebControls.Expressions;
 
 

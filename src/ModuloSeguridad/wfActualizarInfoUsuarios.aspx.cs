@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Drarevio.BE;
 using System.Net.Mail;
-using Drarevio.BC;
 namespace WebDrarevio.ModuloSeguridad
 {
     public partial class wfActualizarInfoUsuarios : System.Web.UI.Page

@@ -1,0 +1,6 @@
+namespace Drarevio.BE
+{
+    public class beInformePruebas
+    {
+    }
+}
