@@ -21,11 +21,11 @@ namespace WebDrarevio.ModuloSeguridad
            
         }
         /// <summary>
-        /// Cancel does nothing and stays on the page, while the save handler is what leaves to the
-        /// main page.
+        /// Cancel leaves to the main page, as the save handler does.
         /// </summary>
         protected void imbCancelar_Click(object sender, ImageClickEventArgs e)
         {
+            Response.Redirect("../wfPrincipal.aspx");
         }
         protected void imbGuardar_Click(object sender, ImageClickEventArgs e)
         {
