@@ -9,6 +9,7 @@ namespace WebDrarevio.ModuloMantenimiento
 {
     public partial class wfConsultarEquipos : System.Web.UI.Page
     {
+        protected System.Web.UI.WebControls.GridView grvListaPedidos;
 
         /// <summary>
         /// Runs inicializar only on the first request; postbacks skip it.
@@ -26,13 +27,11 @@ namespace WebDrarevio.ModuloMantenimiento
             Response.Redirect("../wfPrincipal.aspx");
         }
 
-        /// <summary>
-        /// The list is created but never bound to any grid, so this page shows no data source at
-        /// all.
-        /// </summary>
         public void inicializar()
         {
             List<bePedido> lst_be = new List<bePedido>();
+            grvListaPedidos.DataSource = lst_be;
+            grvListaPedidos.DataBind();
         }
 
         protected void imbFiltrar_Click(object sender, ImageClickEventArgs e)

@@ -1,0 +1,88 @@
+using System.Threading.Tasks;
+using Xunit;
+
+namespace WebDrarevio.Tests
+{
+    [Collection("Sitio")]
+    public class MantenimientoTests
+    {
+        private const string Modulo = "ModuloMantenimiento/";
+        private readonly SitioFixture sitio;
+
+        public MantenimientoTests(SitioFixture sitio)
+        {
+            this.sitio = sitio;
+        }
+
+        private async Task<string> Ir(string pagina, string control)
+        {
+            return (await sitio.Pulsar(Modulo + pagina, control)).Destino;
+        }
+
+        [Fact]
+        public async Task SolicitudesListaYFormulario()
+        {
+            Assert.Contains("No hay solicitudes de mantenimiento.", await sitio.Abrir(Modulo + "wfConsultarSolicitudMantenimiento.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarSolicitudMantenimiento.aspx", await Ir("wfConsultarSolicitudMantenimiento.aspx", "imbNuevo"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarSolicitudMantenimiento.aspx", await Ir("wfActualizarSolicitudMantenimiento.aspx", "imbGuardar"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarSolicitudMantenimiento.aspx", await Ir("wfActualizarSolicitudMantenimiento.aspx", "imbCancelar"));
+            Assert.Equal("/ModuloMantenimiento/wfCronogramaAsignacion.aspx", await Ir("wfActualizarSolicitudMantenimiento.aspx", "Button2"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarSolicitudMantenimiento.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task CronogramaVerYAsignar()
+        {
+            Assert.Contains("No hay asignaciones.", await sitio.Abrir(Modulo + "wfCronogramaAsignacion.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfCronogramaAsignacionDet.aspx", await Ir("wfCronogramaAsignacion.aspx", "BtnVer"));
+            Assert.Contains("No hay asignaciones en el detalle.", await sitio.Abrir(Modulo + "wfCronogramaAsignacionDet.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfCronogramaAsignacion.aspx", await Ir("wfCronogramaAsignacionDet.aspx", "imbCerrar"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarSolicitudMantenimiento.aspx", await Ir("wfCronogramaAsignacion.aspx", "BtnAsignar"));
+        }
+
+        [Fact]
+        public async Task OrdenesListaYFormulario()
+        {
+            Assert.Contains("No hay órdenes de servicio.", await sitio.Abrir(Modulo + "wfConsultarOrdenServicio.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarOrdenServicio.aspx", await Ir("wfConsultarOrdenServicio.aspx", "imbNuevo"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarOrdenServicio.aspx", await Ir("wfActualizarOrdenServicio.aspx", "imbGuardar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarOrdenServicio.aspx", await Ir("wfActualizarOrdenServicio.aspx", "imbCancelar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarSolicitudMantenimiento.aspx", await Ir("wfActualizarOrdenServicio.aspx", "Button2"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarOrdenServicio.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task TecnicosFiltrosYFormulario()
+        {
+            string html = await sitio.Abrir(Modulo + "wfConsultarTecnico.aspx");
+            Assert.Contains("$txtNombre\"", html);
+            Assert.Contains("$txtApellidos\"", html);
+            Assert.Contains("$cmbEspecialidad\"", html);
+            Assert.Equal("/ModuloMantenimiento/wfActualizarTecnico.aspx", await Ir("wfConsultarTecnico.aspx", "imbNuevo"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarTecnico.aspx", await Ir("wfActualizarTecnico.aspx", "imbGuardar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarTecnico.aspx", await Ir("wfActualizarTecnico.aspx", "imbCancelar"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarTecnico.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task EquiposListaVaciaYCierre()
+        {
+            Assert.Contains("No hay equipos.", await sitio.Abrir(Modulo + "wfConsultarEquipos.aspx"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarEquipos.aspx", "imbCerrar"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarEquipos.aspx", "Button1"));
+        }
+
+        [Fact]
+        public async Task RegistrarEquipoPideLaFechaDeCompra()
+        {
+            (string destino, string html) = await sitio.Pulsar(Modulo + "wfRegistrarEquipo.aspx", "btoGrabar");
+            Assert.Null(destino);
+            Assert.Contains("Ingrese la fecha de compra.", html);
+
+            (destino, html) = await sitio.Pulsar(Modulo + "wfRegistrarEquipo.aspx", "btoGrabar", ("txtFechaCompra", "01/02/2026"));
+            Assert.Null(destino);
+            Assert.DoesNotContain("Ingrese la fecha de compra.", html);
+            Assert.Contains("value=\"01/02/2026\"", html);
+        }
+    }
+}
