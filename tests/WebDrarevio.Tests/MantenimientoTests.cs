@@ -84,5 +84,69 @@ namespace WebDrarevio.Tests
             Assert.DoesNotContain("Ingrese la fecha de compra.", html);
             Assert.Contains("value=\"01/02/2026\"", html);
         }
+
+        [Fact]
+        public async Task CheckListsListaYFormulario()
+        {
+            Assert.Contains("No hay check lists.", await sitio.Abrir(Modulo + "wfConsultarCheckList.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarCheckList.aspx", await Ir("wfConsultarCheckList.aspx", "imbNuevo"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarCheckList.aspx", await Ir("wfActualizarCheckList.aspx", "imbGuardar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarCheckList.aspx", await Ir("wfActualizarCheckList.aspx", "imbCancelar"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarCheckList.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task InformesTecnicosListaYFormulario()
+        {
+            Assert.Contains("No hay informes técnicos.", await sitio.Abrir(Modulo + "wfConsultarInformeTecnico.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarInformeTecnico.aspx", await Ir("wfConsultarInformeTecnico.aspx", "imbNuevo"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarInformeTecnico.aspx", await Ir("wfActualizarInformeTecnico.aspx", "imbGuardar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarInformeTecnico.aspx", await Ir("wfActualizarInformeTecnico.aspx", "imbCancelar"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarInformeTecnico.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task RepuestosFiltrosYSolicitud()
+        {
+            string html = await sitio.Abrir(Modulo + "wfConsultarRepuestos.aspx");
+            Assert.Contains("$DropDownList2\"", html);
+            Assert.Contains("$DropDownList3\"", html);
+            Assert.Equal("/ModuloMantenimiento/wfSolicitudREpuestos.aspx", await Ir("wfConsultarRepuestos.aspx", "imbNuevo0"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarRepuestos.aspx", await Ir("wfSolicitudREpuestos.aspx", "imbSolicitar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarRepuestos.aspx", await Ir("wfSolicitudREpuestos.aspx", "imbCancelar"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarRepuestos.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task InformesDePruebasListaYFormulario()
+        {
+            Assert.Contains("No hay informes de pruebas.", await sitio.Abrir(Modulo + "wfConsultarInfPruebas.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarInfPruebas.aspx", await Ir("wfConsultarInfPruebas.aspx", "imbNuevo"));
+            Assert.Contains("No hay actividades.", await sitio.Abrir(Modulo + "wfActualizarInfPruebas.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarInfPruebas.aspx", await Ir("wfActualizarInfPruebas.aspx", "imbGuardar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarInfPruebas.aspx", await Ir("wfActualizarInfPruebas.aspx", "imbCancelar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarInformeTecnico.aspx", await Ir("wfActualizarInfPruebas.aspx", "btnBuscarInfTecnico"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarInfPruebas.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task InformesDeMantenimientoListaYFormulario()
+        {
+            Assert.Contains("No hay informes de mantenimiento.", await sitio.Abrir(Modulo + "wfConsultarInformeMantenimiento.aspx"));
+            Assert.Equal("/ModuloMantenimiento/wfActualizarInfMantenimiento.aspx", await Ir("wfConsultarInformeMantenimiento.aspx", "imbNuevo"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarInformeMantenimiento.aspx", await Ir("wfActualizarInfMantenimiento.aspx", "imbGuardar"));
+            Assert.Equal("/ModuloMantenimiento/wfConsultarInformeMantenimiento.aspx", await Ir("wfActualizarInfMantenimiento.aspx", "imbCancelar"));
+            Assert.Equal("/wfPrincipal.aspx", await Ir("wfConsultarInformeMantenimiento.aspx", "imbCerrar"));
+        }
+
+        [Fact]
+        public async Task ReporteDeMantenimientoAbreConSusFiltros()
+        {
+            string html = await sitio.Abrir(Modulo + "wfGenerarReporteMantenimiento.aspx");
+            Assert.Contains("No hay informes para el reporte.", html);
+            Assert.Contains("$txtCodigo\"", html);
+            Assert.Contains("$txtHasta0\"", html);
+            Assert.Contains("$DropDownList2\"", html);
+        }
     }
 }
