@@ -1,6 +1,7 @@
 #!/bin/bash
 # Builds src and serves the site on http://127.0.0.1:${PORT:-8080}/ until stopped:
-# fastcgi-mono-server4 runs the ASP.NET application, nginx in the foreground passes it every request.
+# fastcgi-mono-server4 runs the ASP.NET application, nginx in the foreground passes it every request
+# but those for the build's bin and obj folders.
 set -e
 cd "$(dirname "$0")"
 RAIZ=$(pwd)

@@ -20,7 +20,7 @@
             <asp:Label ID="lblUbicacion" runat="server" Text="Ubicación" />
             <asp:TextBox ID="txtUbicacion" runat="server" /><br />
             <asp:Button ID="btoGrabar" runat="server" Text="Grabar" />
-            <asp:Button ID="btoCancelar" runat="server" Text="Cancelar" />
+            <asp:Button ID="btoCancelar" runat="server" Text="Cancelar" CausesValidation="false" />
         </ContentTemplate>
     </asp:UpdatePanel>
 </asp:Content>

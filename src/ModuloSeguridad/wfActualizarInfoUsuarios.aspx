@@ -11,7 +11,7 @@
     <asp:Label ID="Label11" runat="server" Text="Correo" />
     <asp:TextBox ID="TextBox5" runat="server" /><br />
     <asp:Label ID="Label7" runat="server" Text="Contraseña" />
-    <asp:TextBox ID="TextBox6" runat="server" /><br />
+    <asp:TextBox ID="TextBox6" runat="server" TextMode="Password" /><br />
     <asp:ImageButton ID="imbGuardar" runat="server" AlternateText="Guardar" OnClick="imbGuardar_Click" />
     <asp:ImageButton ID="imbCancelar" runat="server" AlternateText="Cancelar" OnClick="imbCancelar_Click" />
 </asp:Content>

@@ -83,6 +83,10 @@ namespace WebDrarevio.Tests
             Assert.Null(destino);
             Assert.DoesNotContain("Ingrese la fecha de compra.", html);
             Assert.Contains("value=\"01/02/2026\"", html);
+
+            (destino, html) = await sitio.Pulsar(Modulo + "wfRegistrarEquipo.aspx", "btoCancelar");
+            Assert.Null(destino);
+            Assert.DoesNotContain("Ingrese la fecha de compra.", html);
         }
 
         [Fact]

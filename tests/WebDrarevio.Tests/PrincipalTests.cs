@@ -1,3 +1,4 @@
+using System.Net;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -36,6 +37,8 @@ namespace WebDrarevio.Tests
                 Assert.Contains("<a href=\"" + enlace + "\">", html);
             }
             await sitio.Abrir("Imagenes/principal.png");
+            Assert.Equal(HttpStatusCode.NotFound, await sitio.Estado("bin/WebDrarevio.dll"));
+            Assert.Equal(HttpStatusCode.NotFound, await sitio.Estado("obj/project.assets.json"));
         }
     }
 }

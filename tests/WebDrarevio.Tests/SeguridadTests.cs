@@ -19,6 +19,7 @@ namespace WebDrarevio.Tests
         {
             Assert.Contains("No hay usuarios.", await sitio.Abrir(Modulo + "wfConsultarInfoUsuario.aspx"));
             Assert.Equal("/ModuloSeguridad/wfActualizarInfoUsuarios.aspx", (await sitio.Pulsar(Modulo + "wfConsultarInfoUsuario.aspx", "imbNuevo")).Destino);
+            Assert.Contains("type=\"password\" name=\"ctl00$ContentPlaceHolder1$TextBox6\"", await sitio.Abrir(Modulo + "wfActualizarInfoUsuarios.aspx"));
             Assert.Equal("/ModuloSeguridad/wfConsultarInfoUsuario.aspx", (await sitio.Pulsar(Modulo + "wfActualizarInfoUsuarios.aspx", "imbGuardar")).Destino);
             Assert.Equal("/ModuloSeguridad/wfConsultarInfoUsuario.aspx", (await sitio.Pulsar(Modulo + "wfActualizarInfoUsuarios.aspx", "imbCancelar")).Destino);
             Assert.Equal("/wfPrincipal.aspx", (await sitio.Pulsar(Modulo + "wfConsultarInfoUsuario.aspx", "imbCerrar")).Destino);
@@ -53,7 +54,11 @@ namespace WebDrarevio.Tests
             Assert.Contains("$txtProveedor0\"", html);
             Assert.Contains("$txtProveedor1\"", html);
             Assert.Equal("/wfPrincipal.aspx", (await sitio.Pulsar(Modulo + "wfCambiarContrasena.aspx", "imbCancelar")).Destino);
-            Assert.Null((await sitio.Pulsar(Modulo + "wfCambiarContrasena.aspx", "imbGuardar")).Destino);
+            (string destino, string respuesta) = await sitio.Pulsar(Modulo + "wfCambiarContrasena.aspx", "imbGuardar",
+                ("txtProveedor", "actual123"), ("txtProveedor0", "nueva456"), ("txtProveedor1", "nueva456"));
+            Assert.Null(destino);
+            Assert.DoesNotContain("actual123", respuesta);
+            Assert.DoesNotContain("nueva456", respuesta);
         }
 
         [Fact]

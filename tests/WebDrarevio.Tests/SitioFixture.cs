@@ -84,6 +84,12 @@ namespace WebDrarevio.Tests
             return html;
         }
 
+        /// <summary>Asks for a path and returns only the status of the answer.</summary>
+        public async Task<HttpStatusCode> Estado(string ruta)
+        {
+            return (await cliente.GetAsync(ruta)).StatusCode;
+        }
+
         /// <summary>
         /// Opens a page and clicks the control with that ID: posts back the page's hidden fields, the
         /// control's own field (name.x and name.y for an ImageButton) and the given fields. Returns
