@@ -1,4 +1,4 @@
-<%@ Page Title="Check list" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfActualizarInformeTecnico.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.wfActualizarCheckList" %>
+<%@ Page Title="Check list" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfActualizarCheckList.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.wfActualizarCheckList" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <asp:Label ID="lblTarea" runat="server" Text="Actualizar check list" /><br />

@@ -1,4 +1,4 @@
-<%@ Page Title="Informe técnico" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfConsultarRepuestos.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.WebForm7" %>
+<%@ Page Title="Informe técnico" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfActualizarInformeTecnico.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.WebForm7" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <asp:Label ID="lblTarea" runat="server" Text="Actualizar informe técnico" /><br />

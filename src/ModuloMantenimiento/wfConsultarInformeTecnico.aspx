@@ -1,4 +1,4 @@
-<%@ Page Title="Informes técnicos" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfConsultarInformeTecnico.2.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.wfConsultarInformeTecnico" %>
+<%@ Page Title="Informes técnicos" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfConsultarInformeTecnico.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.wfConsultarInformeTecnico" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <asp:Label ID="lblTarea" runat="server" Text="Consultar informes técnicos" /><br />

@@ -1,37 +1,42 @@
 using System;
 using System.Web;
+using System.Web.Security;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Collections.Generic;
 using Drarevio.BE;
+using System.Web.UI.WebControls.Expressions;
+
 
 namespace WebDrarevio.ModuloMantenimiento
 {
-    public partial class WebForm9 : System.Web.UI.Page
+    public partial class wfConsultarInformeTecnico : System.Web.UI.Page
     {
-        protected System.Web.UI.WebControls.Label lblTarea;
-        protected System.Web.UI.WebControls.Label Label1;
-        protected System.Web.UI.WebControls.Label Label4;
-        protected System.Web.UI.WebControls.DropDownList DropDownList2;
-        protected System.Web.UI.WebControls.Label Label5;
-        protected System.Web.UI.WebControls.DropDownList DropDownList3;
-        protected System.Web.UI.WebControls.ImageButton imbFiltrar;
-        protected System.Web.UI.WebControls.Label Label10;
-        protected System.Web.UI.WebControls.GridView grvListaInformeTecnico;
-        protected System.Web.UI.WebControls.ImageButton imbNuevo0;
-        protected System.Web.UI.WebControls.ImageButton imbModificar;
-        protected System.Web.UI.WebControls.ImageButton imbEliminar;
-        protected System.Web.UI.WebControls.ImageButton imbCerrar;
-
         /// <summary>
-        /// Nothing is bound here, so the grid has no data source and may render nothing at all.
+        /// inicializar is guarded so that a postback does not rebind the grid over filter results.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (!IsPostBack)
+            {
+                inicializar();
+            }
+        }
+        public void inicializar()
+        {
+            // The empty list renders the grid's empty state until data arrives.
+            List<beInformeTecnico> lstPedido = new List<beInformeTecnico>();
+
+
+            grvListaInformeTecnico.DataSource = lstPedido;
+            grvListaInformeTecnico.DataBind();
         }
 
-        protected void grvListaInformeTecnico_SelectedIndexChanged(object sender, EventArgs e)
+        protected void ImageButton4_Click(object sender, ImageClickEventArgs e)
         {
-
+            
         }
 
         protected void imbFiltrar_Click(object sender, ImageClickEventArgs e)
@@ -39,28 +44,43 @@ namespace WebDrarevio.ModuloMantenimiento
 
         }
 
+        protected void grvListaInformeTecnico_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        protected void imbAceptar_Click(object sender, ImageClickEventArgs e)
+        {
+        }
+
         /// <summary>
-        /// The new button goes to the spare parts request page rather than to a report form.
+        /// The redirect ends the request, so nothing after it runs.
         /// </summary>
+        protected void imbCerrar_Click(object sender, ImageClickEventArgs e)
+        {
+            Response.Redirect("../wfPrincipal.aspx"); 
+
+        }
+
         protected void imbNuevo_Click(object sender, ImageClickEventArgs e)
         {
-            Response.Redirect("../ModuloMantenimiento/wfSolicitudREpuestos.aspx");
+            Response.Redirect("../ModuloMantenimiento/wfActualizarInformeTecnico.aspx");
         }
 
         protected void imbModificar_Click(object sender, ImageClickEventArgs e)
         {
-
-        }
-
-        /// <summary>
-        /// Returns to the main page one folder up; relative paths break if the page moves.
-        /// </summary>
-        protected void imbCerrar_Click(object sender, ImageClickEventArgs e)
-        {
-            Response.Redirect("../wfPrincipal.aspx");
+            
         }
 
         protected void imbEliminar_Click(object sender, ImageClickEventArgs e)
+        {
+           
+        }
+
+        /// <summary>
+        /// TextChanged fires only on the next postback unless AutoPostBack is set in the markup.
+        /// </summary>
+        protected void txtDesde_TextChanged(object sender, EventArgs e)
         {
 
         }

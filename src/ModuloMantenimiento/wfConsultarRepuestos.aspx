@@ -1,4 +1,4 @@
-<%@ Page Title="Repuestos" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfConsultarInformeTecnico.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.WebForm9" %>
+<%@ Page Title="Repuestos" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="wfConsultarRepuestos.aspx.cs" Inherits="WebDrarevio.ModuloMantenimiento.WebForm9" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <asp:Label ID="lblTarea" runat="server" Text="Consultar repuestos" /><br />

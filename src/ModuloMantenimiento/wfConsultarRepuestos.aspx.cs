@@ -1,65 +1,68 @@
 using System;
-using System.Web.UI;
 using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Drarevio.BE;
 
 namespace WebDrarevio.ModuloMantenimiento
 {
-    public partial class WebForm7 : System.Web.UI.Page
+    public partial class WebForm9 : System.Web.UI.Page
     {
         protected System.Web.UI.WebControls.Label lblTarea;
         protected System.Web.UI.WebControls.Label Label1;
-        protected System.Web.UI.WebControls.Label Label102;
-        protected System.Web.UI.WebControls.TextBox TextBoxNumeroOS;
-        protected System.Web.UI.WebControls.Label Label6;
-        protected System.Web.UI.WebControls.TextBox TextFecha;
-        protected System.Web.UI.WebControls.ImageButton imbFecha;
-        protected System.Web.UI.WebControls.Label Label7;
-        protected System.Web.UI.WebControls.TextBox txtResponsable;
-        protected System.Web.UI.WebControls.Label Label2;
-        protected System.Web.UI.WebControls.TextBox txtFecha;
-        protected System.Web.UI.WebControls.ImageButton imbAceptarNumeroSolicitud;
-        protected System.Web.UI.WebControls.ImageButton imbBuscarSolMantenimiento;
-        protected System.Web.UI.WebControls.Label Label5;
-        protected System.Web.UI.WebControls.TextBox txtTipoEquipo;
-        protected System.Web.UI.WebControls.Label Label101;
-        protected System.Web.UI.WebControls.TextBox txtEquipo;
         protected System.Web.UI.WebControls.Label Label4;
-        protected System.Web.UI.WebControls.TextBox txtNumeroserie;
-        protected System.Web.UI.WebControls.Label Label9;
-        protected System.Web.UI.WebControls.TextBox TextTecnico;
-        protected System.Web.UI.WebControls.Label Label3;
-        protected System.Web.UI.WebControls.TextBox txtContenido;
-        protected System.Web.UI.WebControls.Label Label8;
-        protected System.Web.UI.WebControls.TextBox txtObservaciones;
-        protected System.Web.UI.WebControls.ImageButton imbGuardar;
-        protected System.Web.UI.WebControls.ImageButton imbCancelar;
+        protected System.Web.UI.WebControls.DropDownList DropDownList2;
+        protected System.Web.UI.WebControls.Label Label5;
+        protected System.Web.UI.WebControls.DropDownList DropDownList3;
+        protected System.Web.UI.WebControls.ImageButton imbFiltrar;
+        protected System.Web.UI.WebControls.Label Label10;
+        protected System.Web.UI.WebControls.GridView grvListaInformeTecnico;
+        protected System.Web.UI.WebControls.ImageButton imbNuevo0;
+        protected System.Web.UI.WebControls.ImageButton imbModificar;
+        protected System.Web.UI.WebControls.ImageButton imbEliminar;
+        protected System.Web.UI.WebControls.ImageButton imbCerrar;
 
         /// <summary>
-        /// Nothing is loaded, so every field starts empty on each visit.
+        /// Nothing is bound here, so the grid has no data source and may render nothing at all.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+        }
+
+        protected void grvListaInformeTecnico_SelectedIndexChanged(object sender, EventArgs e)
+        {
 
         }
 
-        protected void ImageButton4_Click(object sender, ImageClickEventArgs e)
+        protected void imbFiltrar_Click(object sender, ImageClickEventArgs e)
         {
-          
-          
+
         }
 
         /// <summary>
-        /// Save and cancel both go back to the technical report list; nothing typed here is kept.
+        /// The new button goes to the spare parts request page rather than to a report form.
         /// </summary>
-        protected void imbGuardar_Click(object sender, ImageClickEventArgs e)
+        protected void imbNuevo_Click(object sender, ImageClickEventArgs e)
         {
-            Response.Redirect("../ModuloMantenimiento/wfConsultarInformeTecnico.aspx");
+            Response.Redirect("../ModuloMantenimiento/wfSolicitudREpuestos.aspx");
         }
 
-        protected void imbCancelar_Click(object sender, ImageClickEventArgs e)
+        protected void imbModificar_Click(object sender, ImageClickEventArgs e)
         {
-            Response.Redirect("../ModuloMantenimiento/wfConsultarInformeTecnico.aspx");
+
         }
 
+        /// <summary>
+        /// Returns to the main page one folder up; relative paths break if the page moves.
+        /// </summary>
+        protected void imbCerrar_Click(object sender, ImageClickEventArgs e)
+        {
+            Response.Redirect("../wfPrincipal.aspx");
+        }
+
+        protected void imbEliminar_Click(object sender, ImageClickEventArgs e)
+        {
+
+        }
     }
 }
