@@ -27,10 +27,10 @@ namespace WebDrarevio.ModuloMantenimiento
         public void inicializar()
         {
             // The empty list renders the grid's empty state until data arrives.
-            List<beInformeTecnico> lstPedido = new List<beInformeTecnico>();
+            List<beInformeTecnico> lstListaInformes = new List<beInformeTecnico>();
 
 
-            grvListaInformeTecnico.DataSource = lstPedido;
+            grvListaInformeTecnico.DataSource = lstListaInformes;
             grvListaInformeTecnico.DataBind();
         }
 

@@ -26,10 +26,10 @@ namespace WebDrarevio.ModuloMantenimiento
         {
             // An empty list still binds, so the grid shows its empty state instead of staying
             // unrendered.
-            List<beOrdenServicio> lstListaInformes = new List<beOrdenServicio>();
+            List<beOrdenServicio> lstListaOrdenes = new List<beOrdenServicio>();
 
 
-            grvListaOrdenes.DataSource = lstListaInformes;
+            grvListaOrdenes.DataSource = lstListaOrdenes;
             grvListaOrdenes.DataBind();
         }
 

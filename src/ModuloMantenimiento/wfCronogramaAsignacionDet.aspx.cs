@@ -24,10 +24,10 @@ namespace WebDrarevio.ModuloMantenimiento
         public void inicializar()
         {
             // The empty list gives the schedule grid its empty state.
-            List<beCronogramaDet> lstPedido = new List<beCronogramaDet>();
+            List<beCronogramaDet> lstCronograma = new List<beCronogramaDet>();
 
 
-            grvCronograma.DataSource = lstPedido;
+            grvCronograma.DataSource = lstCronograma;
             grvCronograma.DataBind();
         }
 

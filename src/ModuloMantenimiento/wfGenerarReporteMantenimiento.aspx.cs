@@ -29,10 +29,10 @@ namespace WebDrarevio.ModuloMantenimiento
         {
             // The grid is bound to an empty typed list, so it shows its empty state until data is
             // loaded.
-            List<beInformeMantenimiento> lstPedido = new List<beInformeMantenimiento>();
+            List<beInformeMantenimiento> lstListaInformes = new List<beInformeMantenimiento>();
 
 
-            grvLista.DataSource = lstPedido;
+            grvLista.DataSource = lstListaInformes;
             grvLista.DataBind();
         }
 

@@ -43,12 +43,10 @@ namespace WebDrarevio.ModuloSeguridad
 
         public void inicializar()
         {
-            // Despite the variable name, the list holds beUsuarios and is bound to
-            // grvListaUsuarios.
-            List<beUsuarios> lstListaSolicitudes = new List<beUsuarios>();
+            List<beUsuarios> lstListaUsuarios = new List<beUsuarios>();
 
 
-            grvListaUsuarios.DataSource = lstListaSolicitudes;
+            grvListaUsuarios.DataSource = lstListaUsuarios;
             grvListaUsuarios.DataBind();
         }
 
